@@ -1,0 +1,26 @@
+using System;
+using System.Net.NetworkInformation;
+using DRADEVIO.OpenAPISDK.MessageAuth4_13Library.util;
+using DRADEVIO.OpenAPISDK.MessageAuth4_13Library.IF.Log;
+
+namespace DRADEVIO.OpenAPISDK.MessageAuth4_13Library.IF.DeviceCommunicationSettingNS
+{
+    /// <summary>
+    /// SSL プロトコルの種類
+    /// </summary>
+    [Flags]
+    public enum SslProtocolType
+    {
+        /// <summary>SSL3.0</summary>
+        Ssl3 = 0x1,
+
+        /// <summary>TLS1.0</summary>
+        Tls = 0x2,
+
+        /// <summary>TLS1.1</summary>
+        Tls11 = 0x4,
+
+        /// <summary>TLS1.2</summary>
+        Tls12 = 0x8
+    }
+}
