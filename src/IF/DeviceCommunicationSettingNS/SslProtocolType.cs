@@ -1,7 +1,5 @@
 using System;
 using System.Net.NetworkInformation;
-using DRADEVIO.OpenAPISDK.MessageAuth4_13Library.util;
-using DRADEVIO.OpenAPISDK.MessageAuth4_13Library.IF.Log;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuth4_13Library.IF.DeviceCommunicationSettingNS
 {
