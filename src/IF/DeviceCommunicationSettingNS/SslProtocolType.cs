@@ -1,5 +1,4 @@
 using System;
-using System.Net.NetworkInformation;
 
 namespace DRADEVIO.OpenAPISDK.MessageAuth4_13Library.IF.DeviceCommunicationSettingNS
 {
